@@ -1,0 +1,11 @@
+using System;
+
+namespace Melrinix.Common.Exceptions
+{
+    public class InvalidTransactionException : Exception
+    {
+        public InvalidTransactionException(string message) : base(message)
+        {
+        }
+    }
+}

@@ -13,9 +13,9 @@ Validate("balanced in currencies 1 and 2", new[]
 Validate("unbalanced in currency 1", new[] { new Entry(new Money(1, 100m), true), new Entry(new Money(1, 60m), false) });
 
 new intSetting("PageSize").Value = 25;
-new stringSetting("CompanyName", "Melrinix");
-new boolSetting("DarkMode", true);
-new decimalSetting("TaxRate", 0.15m);
+new stringSetting("CompanyName").Value = "Melrinix";
+new boolSetting("DarkMode", "Dark theme").Value = true;
+new decimalSetting("TaxRate", "Sales tax").Value = 0.15m;
 Console.WriteLine(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "settings.json")));
 
 static void Validate(string name, Entry[] transactions)

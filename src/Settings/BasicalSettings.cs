@@ -48,12 +48,12 @@ namespace Melrinix.Common.Settings
         {
             this.Name = Name;
             this.Description = Description;
-            this.Value = DefaultValue;
+            this._value = DefaultValue;
         }
         public stringSetting(string Name,  string DefaultValue)
         {
             this.Name = Name;  
-            this.Value = DefaultValue;
+            this._value = DefaultValue;
         }
         public stringSetting()
         {
@@ -77,12 +77,12 @@ namespace Melrinix.Common.Settings
         {
             this.Name = Name;
             this.Description = Description;
-            this.Value = DefaultValue;
+            this._value = DefaultValue;
         }
         public boolSetting(string Name,  bool DefaultValue = false)
         {
             this.Name = Name;
-            this.Value = DefaultValue;
+            this._value = DefaultValue;
         }
         public boolSetting()
         {
@@ -106,12 +106,12 @@ namespace Melrinix.Common.Settings
         {
             this.Name = Name;
             this.Description = Description;
-            this.Value = DefaultValue;
+            this._value = DefaultValue;
         }
         public decimalSetting(string Name, decimal DefaultValue = 0M)
         {
             this.Name = Name;
-            this.Value = DefaultValue;
+            this._value = DefaultValue;
         }
         public decimalSetting()
         {
